@@ -36,6 +36,10 @@ class LargestNumberInArray
         {
             Console.WriteLine("The largest number in the array which is less or equal to K is {0}", numbers[index]);
         }
+        else if (~index == 0)
+        {
+            Console.WriteLine("There is no number in the array which is less or equal to K");
+        }
         else
         {
             Console.WriteLine("The largest number in the array which is less or equal to K is {0}", numbers[~index-1]);
