@@ -1,6 +1,6 @@
 #!/bin/bash
 # Pipes numbers, a blank line and K into the program and checks its answer line.
-p=src/_04._LargestNumberInArray
+p=src/LargestNumberInArray
 dotnet build -v q $p || exit 1
 pass=0 fail=0
 check() {
