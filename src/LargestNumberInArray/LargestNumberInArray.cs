@@ -13,8 +13,7 @@ class LargestNumberInArray
         do
         {
             input = Console.ReadLine();
-            bool inputParse = int.TryParse(input, out n);
-            if (inputParse)
+            if (int.TryParse(input, out n))
             {
                 list.Add(n);
             }
